@@ -26,6 +26,13 @@ namespace Violet.Communication.Models.WhatsApp.Chat360
         public List<TaskBody> task_body { get; set; }
     }
 
+    public class TaskBody
+    {
+        public string client_number { get; set; }
+        public string receiver_number { get; set; }
+        public TemplateData template_data { get; set; }
+    }
+
     public class TemplateData
     {
         public string template_id { get; set; }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Violet.Communication.Models.WhatsApp.Interakt
 {
     public class APIDetails
@@ -21,6 +23,10 @@ namespace Violet.Communication.Models.WhatsApp.Interakt
         public string userId { get; set; }
         public string fullPhoneNumber { get; set; }
         public traits traits { get; set; }
+    }
+
+    public class traits : Dictionary<string, string>
+    {
     }
 
 

@@ -15,7 +15,7 @@ namespace Violet.Communication.Models.PushNotifications.OneSignal
         public string total_count { get; set; }
         public string offset { get; set; }
         public string limit { get; set; }
-        public IList<Player> players { get; set; }
+        public IList<Device> players { get; set; }
     }
 
     public class Device
@@ -135,6 +135,10 @@ namespace Violet.Communication.Models.PushNotifications.OneSignal
         public string channel_for_external_user_ids { get; set; }
     }
 
+
+    public class Button
+    {
+    }
 
     public class BackgroundLayout
     {

@@ -1,0 +1,6 @@
+namespace Violet.Communication.Models.Queue
+{
+    public class ClsUserDetails
+    {
+    }
+}
