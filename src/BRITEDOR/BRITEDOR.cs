@@ -1,6 +1,6 @@
 using Violet.API.Security;
 
-namespace Violet.Communication.Models.SMS.DoveSoft
+namespace Violet.Communication.Models.SMS.BRITEDOR
 {
     public class APIDetails
     {
@@ -13,10 +13,6 @@ namespace Violet.Communication.Models.SMS.DoveSoft
         public string mnumber;
         public string message;
         public string senderId;
-        public Accusage accusage;
-        public int unicode;
-        public string entityID;
-        public string dltTemplateID;
     }
 
     public class SendResponse

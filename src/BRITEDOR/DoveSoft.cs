@@ -1,6 +1,6 @@
 using Violet.API.Security;
 
-namespace Violet.Communication.Models.SMS.BRITEDOR
+namespace Violet.Communication.Models.SMS.DoveSoft
 {
     public class APIDetails
     {
@@ -13,6 +13,10 @@ namespace Violet.Communication.Models.SMS.BRITEDOR
         public string mnumber;
         public string message;
         public string senderId;
+        public Accusage accusage;
+        public int unicode;
+        public string entityID;
+        public string dltTemplateID;
     }
 
     public class SendResponse
